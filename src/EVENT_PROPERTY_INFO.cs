@@ -94,7 +94,7 @@ internal struct EVENT_PROPERTY_INFO
         /// <summary>
         ///     If the PropertyParamCount bit is not set in the Flags member,
         ///     that member contains the number of items in the array.
-        ///     If the PropertyParamCount ( 0x0008 ) bit is set in the Flags member,
+        ///     If the PropertyParamCount ( 0x0004 ) bit is set in the Flags member,
         ///     that member contains the index of a previous property that defines the number of items in the array.
         /// </summary>
         [FieldOffset(0)] internal ushort count;
@@ -102,7 +102,7 @@ internal struct EVENT_PROPERTY_INFO
         /// <summary>
         ///     If the PropertyParamCount bit is not set in the Flags member,
         ///     that member contains the number of items in the array.
-        ///     If the PropertyParamCount ( 0x0008 ) bit is set in the Flags member,
+        ///     If the PropertyParamCount ( 0x0004 ) bit is set in the Flags member,
         ///     that member contains the index of a previous property that defines the number of items in the array.
         /// </summary>
         [FieldOffset(0)] internal ushort countPropertyIndex;
@@ -116,7 +116,7 @@ internal struct EVENT_PROPERTY_INFO
         ///     If the PropertyParamLength flag is not set in the Flags member,
         ///     that member contains the number of bytes used to store the property.
         ///     If Length is zero, any size is supported.
-        ///     If the PropertyParamLength ( 0x0010 ) flag is set in the Flags member,
+        ///     If the PropertyParamLength ( 0x0002 ) flag is set in the Flags member,
         ///     that member contains the index of a previous property that defines the size of the property.
         /// </summary>
         [FieldOffset(0)] internal ushort length;
@@ -125,7 +125,7 @@ internal struct EVENT_PROPERTY_INFO
         ///     If the PropertyParamLength flag is not set in the Flags member,
         ///     that member contains the number of bytes used to store the property.
         ///     If Length is zero, any size is supported.
-        ///     If the PropertyParamLength ( 0x0010 ) flag is set in the Flags member,
+        ///     If the PropertyParamLength ( 0x0002 ) flag is set in the Flags member,
         ///     that member contains the index of a previous property that defines the size of the property.
         /// </summary>
         [FieldOffset(0)] internal ushort lengthPropertyIndex;
