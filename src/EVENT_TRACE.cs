@@ -1,8 +1,6 @@
 #pragma warning disable 0649
 #pragma warning disable 0169
 
-using Windows.Win32.Foundation;
-
 namespace Windows.Win32.System.Diagnostics.Etw;
 
 [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.198+4b72aea829.RR")]

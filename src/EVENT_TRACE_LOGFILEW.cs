@@ -2,7 +2,6 @@
 #pragma warning disable 0169
 
 using Windows.Win32.Foundation;
-using Windows.Win32.System.Time;
 
 namespace Windows.Win32.System.Diagnostics.Etw;
 
