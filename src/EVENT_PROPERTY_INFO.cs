@@ -69,7 +69,7 @@ internal struct EVENT_PROPERTY_INFO
             internal ushort OutType;
 
             /// <summary>
-            ///     Map name for the property. This field is only set if the _PROPERTY_HAS_CUSTOM_SCHEMA flag is not set and the
+            ///     Map name for the property. This field is only set if the PropertyHasCustomSchema flag is not set and the
             ///     node points to data that is a pointer to a map.
             /// </summary>
             internal uint MapNameOffset;
